@@ -18,9 +18,9 @@ namespace DBAccess.Entity {
 		
 		private int _id;
 		
-		private System.Nullable<System.Guid> _fxyid;
+		private System.Nullable<long> _fxyid;
 		
-		private System.Nullable<System.Guid> _txyid;
+		private System.Nullable<long> _txyid;
 		
 		private System.Nullable<System.DateTime> _sendtime;
 		
@@ -61,7 +61,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_fxyid", DbType="BigInt")]
-        public System.Nullable<System.Guid> fxyid
+        public System.Nullable<long> fxyid
         {
             get
             {
@@ -84,7 +84,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_txyid", DbType="BigInt")]
-        public System.Nullable<System.Guid> txyid
+        public System.Nullable<long> txyid
         {
             get
             {

@@ -21,11 +21,11 @@ namespace DBAccess.Entity {
 		
 		private int _id;
 		
-		private System.Nullable<System.Guid> _attrxyid;
+		private System.Nullable<long> _attrxyid;
 		
-		private System.Nullable<System.Guid> _groupid;
+		private System.Nullable<int> _groupid;
 		
-		private System.Nullable<System.Guid> _xyid;
+		private System.Nullable<long> _xyid;
 		
 		private System.Nullable<System.DateTime> _createtime;
 		
@@ -72,7 +72,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_attrxyid", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
-        public System.Nullable<System.Guid> attrxyid
+        public System.Nullable<long> attrxyid
         {
             get
             {
@@ -90,7 +90,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_groupid", DbType="Int", UpdateCheck=UpdateCheck.Never)]
-        public System.Nullable<System.Guid> groupid
+        public System.Nullable<int> groupid
         {
             get
             {
@@ -108,7 +108,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_xyid", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
-        public System.Nullable<System.Guid> xyid
+        public System.Nullable<long> xyid
         {
             get
             {

@@ -17,9 +17,9 @@ namespace DBAccess.Entity {
 		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
-		private System.Guid _id;
+		private int _id;
 		
-		private System.Nullable<System.Guid> _attrxyid;
+		private System.Nullable<long> _attrxyid;
 		
 		private System.Nullable<int> _groupid;
 		
@@ -44,7 +44,7 @@ namespace DBAccess.Entity {
         /// set on a new instance is not inserted.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
-        public System.Guid id
+        public int id
         {
             get
             {
@@ -65,7 +65,7 @@ namespace DBAccess.Entity {
         }
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_attrxyid", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
-        public System.Nullable<System.Guid> attrxyid
+        public System.Nullable<long> attrxyid
         {
             get
             {

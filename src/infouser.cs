@@ -22,7 +22,7 @@ namespace DBAccess.Entity {
         
         private int _id;
         
-        private System.Nullable<System.Guid> _xyid;
+        private System.Nullable<long> _xyid;
         
         private string _xyname;
         
@@ -68,7 +68,7 @@ namespace DBAccess.Entity {
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_xyid", DbType="BigInt", UpdateCheck=UpdateCheck.Never)]
-        public System.Nullable<System.Guid> xyid
+        public System.Nullable<long> xyid
         {
             get
             {

@@ -801,17 +801,17 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.getAllGpsuser")]
-		public ISingleResult<getAllGpsuserResult> getAllGpsuser([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string sortid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> type, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> option, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string mapType)
+		public ISingleResult<getAllGpsusersResult> getAllGpsuser([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string sortid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> type, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> option, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string mapType)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), sortid, type, macid, option, mapType);
-			return ((ISingleResult<getAllGpsuserResult>)(result.ReturnValue));
+			return ((ISingleResult<getAllGpsusersResult>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.getDefence")]
-		public ISingleResult<getDefenceResult> getDefence([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string maicd, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> option, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string mapType)
+		public ISingleResult<gpsDefence> getDefence([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string maicd, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> option, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string mapType)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), maicd, option, mapType);
-			return ((ISingleResult<getDefenceResult>)(result.ReturnValue));
+			return ((ISingleResult<gpsDefence>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.getGpsuserList")]
@@ -1174,10 +1174,10 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getCarHardWareState")]
-		public ISingleResult<sp_getCarHardWareStateResult> sp_getCarHardWareState([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> user_id, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid)
+		public ISingleResult<carHardWareState> sp_getCarHardWareState([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> user_id, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), user_id, macid);
-			return ((ISingleResult<sp_getCarHardWareStateResult>)(result.ReturnValue));
+			return ((ISingleResult<carHardWareState>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_modifyUser")]
@@ -1318,12 +1318,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_4sCarHardWareState")]
-		public ISingleResult<sp_4sCarHardWareStateResult> sp_4sCarHardWareState([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
+		public ISingleResult<carHardWareState> sp_4sCarHardWareState([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount, selectsql);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_4sCarHardWareStateResult>)(result.ReturnValue));
+			return ((ISingleResult<carHardWareState>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_4sContactLog")]
@@ -1336,12 +1336,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_4sMantanceDefine")]
-		public ISingleResult<sp_4sMantanceDefineResult> sp_4sMantanceDefine([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
+		public ISingleResult<s4MantanceDefine> sp_4sMantanceDefine([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount, selectsql);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_4sMantanceDefineResult>)(result.ReturnValue));
+			return ((ISingleResult<s4MantanceDefine>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_4sMantanceHis")]
@@ -1399,10 +1399,10 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getTreeList")]
-		public ISingleResult<sp_getTreeListResult> sp_getTreeList([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> sortid)
+		public ISingleResult<GpsUserSortTree> sp_getTreeList([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> sortid)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), sortid);
-			return ((ISingleResult<sp_getTreeListResult>)(result.ReturnValue));
+			return ((ISingleResult<GpsUserSortTree>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getSubUserStatusInfo")]
@@ -1417,19 +1417,19 @@ namespace DBAccess.Context
 		/// bounds of getOil; the two procedures cannot be swapped without converting the inputs.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getOil")]
-		public ISingleResult<sp_getOilResult> sp_getOil([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(30)")] string macid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="BigInt")] System.Nullable<long> stime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="BigInt")] System.Nullable<long> ttime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Float")] System.Nullable<double> timeZone)
+		public ISingleResult<getOilResult> sp_getOil([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(30)")] string macid, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="BigInt")] System.Nullable<long> stime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="BigInt")] System.Nullable<long> ttime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Float")] System.Nullable<double> timeZone)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), macid, stime, ttime, timeZone);
-			return ((ISingleResult<sp_getOilResult>)(result.ReturnValue));
+			return ((ISingleResult<getOilResult>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_FileManagement")]
-		public ISingleResult<sp_FileManagementResult> sp_FileManagement([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
+		public ISingleResult<gpsFile_Management> sp_FileManagement([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_FileManagementResult>)(result.ReturnValue));
+			return ((ISingleResult<gpsFile_Management>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getElecwallList")]
@@ -1465,12 +1465,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_usersRecharge")]
-		public ISingleResult<sp_usersRechargeResult> sp_usersRecharge([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
+		public ISingleResult<usersRecharge> sp_usersRecharge([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_usersRechargeResult>)(result.ReturnValue));
+			return ((ISingleResult<usersRecharge>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.getDesktopRemind")]
@@ -1553,12 +1553,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_usersRechargeLog")]
-		public ISingleResult<sp_usersRechargeLogResult> sp_usersRechargeLog([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
+		public ISingleResult<rechargeLog> sp_usersRechargeLog([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_usersRechargeLogResult>)(result.ReturnValue));
+			return ((ISingleResult<rechargeLog>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_batchExtension")]
@@ -1596,10 +1596,10 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getInfo_His")]
-		public ISingleResult<sp_getInfo_HisResult> sp_getInfo_His([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="DateTime")] System.Nullable<System.DateTime> stime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="DateTime")] System.Nullable<System.DateTime> ttime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid)
+		public ISingleResult<getGpsinfo_HisResult> sp_getInfo_His([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="DateTime")] System.Nullable<System.DateTime> stime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="DateTime")] System.Nullable<System.DateTime> ttime, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(50)")] string macid)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), stime, ttime, macid);
-			return ((ISingleResult<sp_getInfo_HisResult>)(result.ReturnValue));
+			return ((ISingleResult<getGpsinfo_HisResult>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_queryLocalAlarmInfoUtc")]
@@ -1670,19 +1670,19 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getOBDMsgByCode")]
-		public ISingleResult<sp_getOBDMsgByCodeResult> sp_getOBDMsgByCode([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Code", DbType="NVarChar(1000)")] string code, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(10)")] string language)
+		public ISingleResult<obdCodeDict> sp_getOBDMsgByCode([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Code", DbType="NVarChar(1000)")] string code, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(10)")] string language)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), code, language);
-			return ((ISingleResult<sp_getOBDMsgByCodeResult>)(result.ReturnValue));
+			return ((ISingleResult<obdCodeDict>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_4sObdCode")]
-		public ISingleResult<sp_4sObdCodeResult> sp_4sObdCode([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
+		public ISingleResult<obdCodeDict> sp_4sObdCode([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(1000)")] string selectsql)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount, selectsql);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_4sObdCodeResult>)(result.ReturnValue));
+			return ((ISingleResult<obdCodeDict>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_defaultSetting")]
@@ -1713,12 +1713,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_systemConsumelog")]
-		public ISingleResult<sp_systemConsumelogResult> sp_systemConsumelog([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(500)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
+		public ISingleResult<systemConsumelog> sp_systemConsumelog([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(500)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_systemConsumelogResult>)(result.ReturnValue));
+			return ((ISingleResult<systemConsumelog>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_loadUser")]
@@ -1729,12 +1729,12 @@ namespace DBAccess.Context
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_validationList")]
-		public ISingleResult<sp_validationListResult> sp_validationList([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
+		public ISingleResult<validationOnline> sp_validationList([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Where", DbType="NVarChar(1000)")] string where, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RecorderCount", DbType="Int")] System.Nullable<int> recorderCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageSize", DbType="Int")] System.Nullable<int> pageSize, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="PageIndex", DbType="Int")] System.Nullable<int> pageIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalCount", DbType="Int")] ref System.Nullable<int> totalCount, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="TotalPageCount", DbType="Int")] ref System.Nullable<int> totalPageCount)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), where, recorderCount, pageSize, pageIndex, totalCount, totalPageCount);
 			totalCount = ((System.Nullable<int>)(result.GetParameterValue(4)));
 			totalPageCount = ((System.Nullable<int>)(result.GetParameterValue(5)));
-			return ((ISingleResult<sp_validationListResult>)(result.ReturnValue));
+			return ((ISingleResult<validationOnline>)(result.ReturnValue));
 		}
 		
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.sp_getOnlineGpsInfoByIDUtc")]
