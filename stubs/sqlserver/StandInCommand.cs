@@ -37,7 +37,7 @@ namespace SqlServerStandIn
 		public override void Prepare() { }
 		protected override DbParameter CreateDbParameter() { return inner.CreateParameter(); }
 
-		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Build().ExecuteReader(behavior); }
+		protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return new StandInDataReader(Build().ExecuteReader(behavior)); }
 		public override int ExecuteNonQuery() { return Build().ExecuteNonQuery(); }
 		public override object ExecuteScalar() { return Build().ExecuteScalar(); }
 
