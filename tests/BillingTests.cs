@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Linq.Expressions;
 using DBAccess.Entity;
 using Xunit;
 
@@ -40,36 +39,10 @@ namespace DBAccess.Tests
 				Assert.Equal(1, db.usersRecharge.Single(c => c.cardNumber == key).cardStatus);
 				Assert.False(db.rechargeLog.Any(r => r.cardNumber == key));
 			}
-			InsertReadDelete<consumerRecords>();
-			InsertReadDelete<renewalsLog>();
-			InsertReadDelete<redPacketsList>();
-			InsertReadDelete<userRedEnvelope>();
-		}
-
-		// A table that maps only its identity key: two rows written, found by id, one deleted.
-		static void InsertReadDelete<T>() where T : class, new()
-		{
-			var rows = new[] { new T(), new T() };
-			using (var db = StandIn.Open())
-			{
-				db.GetTable<T>().InsertAllOnSubmit(rows);
-				db.SubmitChanges();
-			}
-			using (var db = StandIn.Open())
-			{
-				var table = db.GetTable<T>();
-				table.DeleteOnSubmit(table.Single(IdOf(rows[0])));
-				db.SubmitChanges();
-				Assert.False(table.Any(IdOf(rows[0])));
-				Assert.True(table.Any(IdOf(rows[1])));
-			}
-		}
-
-		static Expression<Func<T, bool>> IdOf<T>(T row)
-		{
-			var p = Expression.Parameter(typeof(T));
-			var id = typeof(T).GetProperty("id");
-			return Expression.Lambda<Func<T, bool>>(Expression.Equal(Expression.Property(p, id), Expression.Constant(id.GetValue(row))), p);
+			StandIn.InsertReadDelete<consumerRecords>();
+			StandIn.InsertReadDelete<renewalsLog>();
+			StandIn.InsertReadDelete<redPacketsList>();
+			StandIn.InsertReadDelete<userRedEnvelope>();
 		}
 
 		[Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Linq.Expressions;
 using DBAccess.Entity;
 using Xunit;
 
@@ -54,44 +53,18 @@ namespace DBAccess.Tests
 				db.ExecuteCommand("DELETE FROM gpsAd_Template WHERE adName = {0}", key);
 				Assert.False(db.gpsAd_Template.Any(a => a.adName == key));
 			}
-			InsertReadDelete<APP_Version_Manager>();
-			InsertReadDelete<appCollection>();
-			InsertReadDelete<newAppCollection>();
-			InsertReadDelete<gpsServiceProviders>();
-			InsertReadDelete<networkList>();
-			InsertReadDelete<gpsuserConfig>();
-			InsertReadDelete<registerCheckCode>();
-			InsertReadDelete<gpsCheckCode>();
-			InsertReadDelete<experienceUser>();
-			InsertReadDelete<syslog>();
-			InsertReadDelete<gpsuserlog>();
-			InsertReadDelete<cntactInfo>();
-		}
-
-		// A table that maps only its identity key: two rows written, found by id, one deleted.
-		static void InsertReadDelete<T>() where T : class, new()
-		{
-			var rows = new[] { new T(), new T() };
-			using (var db = StandIn.Open())
-			{
-				db.GetTable<T>().InsertAllOnSubmit(rows);
-				db.SubmitChanges();
-			}
-			using (var db = StandIn.Open())
-			{
-				var table = db.GetTable<T>();
-				table.DeleteOnSubmit(table.Single(IdOf(rows[0])));
-				db.SubmitChanges();
-				Assert.False(table.Any(IdOf(rows[0])));
-				Assert.True(table.Any(IdOf(rows[1])));
-			}
-		}
-
-		static Expression<Func<T, bool>> IdOf<T>(T row)
-		{
-			var p = Expression.Parameter(typeof(T));
-			var id = typeof(T).GetProperty("id");
-			return Expression.Lambda<Func<T, bool>>(Expression.Equal(Expression.Property(p, id), Expression.Constant(id.GetValue(row))), p);
+			StandIn.InsertReadDelete<APP_Version_Manager>();
+			StandIn.InsertReadDelete<appCollection>();
+			StandIn.InsertReadDelete<newAppCollection>();
+			StandIn.InsertReadDelete<gpsServiceProviders>();
+			StandIn.InsertReadDelete<networkList>();
+			StandIn.InsertReadDelete<gpsuserConfig>();
+			StandIn.InsertReadDelete<registerCheckCode>();
+			StandIn.InsertReadDelete<gpsCheckCode>();
+			StandIn.InsertReadDelete<experienceUser>();
+			StandIn.InsertReadDelete<syslog>();
+			StandIn.InsertReadDelete<gpsuserlog>();
+			StandIn.InsertReadDelete<cntactInfo>();
 		}
 
 		[Fact]
