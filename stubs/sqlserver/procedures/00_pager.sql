@@ -20,4 +20,14 @@ BEGIN
 	EXECUTE standin_list USING @standin_offset, @standin_size;
 	DEALLOCATE PREPARE standin_list;
 END //
+
+-- The pagers that name their table, select list and sort: the page is sorted by sort (else the
+-- key pkId, else id), SortType 1 ascending, 2 descending, any other as the sort text is written.
+CREATE OR REPLACE PROCEDURE standin_sorted_page(IN tableName VARCHAR(500), IN selectsql LONGTEXT, IN whereText LONGTEXT,
+	IN sort VARCHAR(200), IN sortType INT, IN pkId VARCHAR(50), IN pageSize INT, IN pageIndex INT, OUT totalCount INT, OUT totalPageCount INT)
+BEGIN
+	CALL standin_page(tableName, selectsql, whereText,
+		CONCAT(COALESCE(NULLIF(sort, ''), NULLIF(pkId, ''), 'id'), CASE sortType WHEN 1 THEN ' ASC' WHEN 2 THEN ' DESC' ELSE '' END),
+		pageSize, pageIndex, totalCount, totalPageCount);
+END //
 DELIMITER ;

@@ -76,14 +76,8 @@ END //
 -- (unchanged when there is none).
 CREATE OR REPLACE PROCEDURE spGetFixedLatLon(IN lat DOUBLE, IN lon DOUBLE, INOUT outlat DOUBLE, INOUT outlon DOUBLE)
 BEGIN
-	DECLARE dlat, dlng DOUBLE DEFAULT 0;
-	DECLARE CONTINUE HANDLER FOR NOT FOUND BEGIN END;
-	SELECT COALESCE(m.offsetLat, 0), COALESCE(m.offsetLng, 0) INTO dlat, dlng
-	FROM [gpsMacLatLng] m
-	WHERE m.lat IS NOT NULL AND m.lng IS NOT NULL
-	ORDER BY (m.lat - lat) * (m.lat - lat) + (m.lng - lon) * (m.lng - lon), m.id
-	LIMIT 1;
-	SET outlat = lat + dlat, outlon = lon + dlng;
+	CALL sp_getlatlonfix(NULL, lat, lon, outlat, outlon);
+	SET outlat = lat + outlat, outlon = lon + outlon;
 END //
 
 -- The offset (increment) measured at the point of gpsMacLatLng nearest (lat, lon); 0 when there

@@ -61,8 +61,6 @@ CREATE OR REPLACE PROCEDURE sp_itemized(IN [Where] VARCHAR(1000), IN RecorderCou
 	INOUT TotalCount INT, INOUT TotalPageCount INT, IN selectsql VARCHAR(1000), IN tableName VARCHAR(500), IN Sort VARCHAR(200),
 	IN SortType INT, IN pkId VARCHAR(50))
 BEGIN
-	CALL standin_page(tableName, selectsql, [Where],
-		CONCAT(COALESCE(NULLIF(Sort, ''), pkId), CASE SortType WHEN 1 THEN ' ASC' WHEN 2 THEN ' DESC' ELSE '' END),
-		PageSize, PageIndex, TotalCount, TotalPageCount);
+	CALL standin_sorted_page(tableName, selectsql, [Where], Sort, SortType, pkId, PageSize, PageIndex, TotalCount, TotalPageCount);
 END //
 DELIMITER ;

@@ -113,16 +113,13 @@ BEGIN
 END //
 
 -- A pager of the table the caller names (the 4S vehicle files, gpsuser4s, when none is named),
--- sorted by Sort (else pkId): SortType 1 ascending, 2 descending, 3 the Sort text as it is.
+-- sorted as standin_sorted_page says.
 CREATE OR REPLACE PROCEDURE sp_4sVehicleFile(IN [Where] VARCHAR(1000), IN RecorderCount INT, IN PageSize INT, IN PageIndex INT,
 	INOUT TotalCount INT, INOUT TotalPageCount INT, IN selectsql VARCHAR(500), IN tableName VARCHAR(500), IN Sort VARCHAR(200),
 	IN SortType INT, IN pkId VARCHAR(50))
 BEGIN
-	DECLARE orderText VARCHAR(300) DEFAULT COALESCE(NULLIF(Sort, ''), NULLIF(pkId, ''), 'id');
-	IF COALESCE(SortType, 1) <> 3 THEN
-		SET orderText = CONCAT(orderText, IF(SortType = 2, ' DESC', ' ASC'));
-	END IF;
-	CALL standin_page(COALESCE(NULLIF(tableName, ''), 'gpsuser4s'), selectsql, [Where], orderText, PageSize, PageIndex, TotalCount, TotalPageCount);
+	CALL standin_sorted_page(COALESCE(NULLIF(tableName, ''), 'gpsuser4s'), selectsql, [Where], Sort, SortType, pkId, PageSize, PageIndex,
+		TotalCount, TotalPageCount);
 END //
 
 CREATE OR REPLACE PROCEDURE sp_4sGuide(IN [Where] VARCHAR(1000), IN RecorderCount INT, IN PageSize INT, IN PageIndex INT,

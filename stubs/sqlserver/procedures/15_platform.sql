@@ -9,17 +9,12 @@ BEGIN
 	CALL standin_page('networkList', '*', [Where], 'id', PageSize, PageIndex, TotalCount, TotalPageCount);
 END //
 
--- The generic pager: tableName, selectsql, Sort and pkId are the caller's SQL text. Sort (else the
--- key pkId) orders the page: SortType 1 ascending, 2 descending, any other as Sort says.
+-- The generic pager: tableName, selectsql, Sort and pkId are the caller's SQL text.
 CREATE OR REPLACE PROCEDURE sp_defaultSetting(IN [Where] VARCHAR(1000), IN RecorderCount INT, IN PageSize INT, IN PageIndex INT,
 	INOUT TotalCount INT, INOUT TotalPageCount INT, IN selectsql VARCHAR(1000), IN tableName VARCHAR(500), IN [Sort] VARCHAR(200),
 	IN SortType INT, IN pkId VARCHAR(50))
 BEGIN
-	DECLARE orderBy VARCHAR(300) DEFAULT COALESCE(NULLIF([Sort], ''), pkId);
-	IF orderBy <> '' AND SortType IN (1, 2) THEN
-		SET orderBy = CONCAT(orderBy, IF(SortType = 2, ' DESC', ' ASC'));
-	END IF;
-	CALL standin_page(tableName, selectsql, [Where], orderBy, PageSize, PageIndex, TotalCount, TotalPageCount);
+	CALL standin_sorted_page(tableName, selectsql, [Where], [Sort], SortType, pkId, PageSize, PageIndex, TotalCount, TotalPageCount);
 END //
 
 CREATE OR REPLACE PROCEDURE sp_validationList(IN [Where] VARCHAR(1000), IN RecorderCount INT, IN PageSize INT, IN PageIndex INT,
