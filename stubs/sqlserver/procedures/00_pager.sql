@@ -21,6 +21,17 @@ BEGIN
 	DEALLOCATE PREPARE standin_list;
 END //
 
+-- The rows of fromText that the caller's where text keeps, with the select list and the tail
+-- (ORDER BY, GROUP BY) given.
+CREATE OR REPLACE PROCEDURE standin_select(IN selectsql LONGTEXT, IN fromText LONGTEXT, IN whereText LONGTEXT, IN tail VARCHAR(500))
+BEGIN
+	SET @standin_sql = CONCAT('SELECT ', selectsql, ' FROM ', fromText,
+		IF(COALESCE(whereText, '') = '', '', CONCAT(' WHERE ', whereText)), ' ', COALESCE(tail, ''));
+	PREPARE standin_select FROM @standin_sql;
+	EXECUTE standin_select;
+	DEALLOCATE PREPARE standin_select;
+END //
+
 -- The pagers that name their table, select list and sort: the page is sorted by sort (else the
 -- key pkId, else id), SortType 1 ascending, 2 descending, any other as the sort text is written.
 CREATE OR REPLACE PROCEDURE standin_sorted_page(IN tableName VARCHAR(500), IN selectsql LONGTEXT, IN whereText LONGTEXT,

@@ -57,11 +57,7 @@ END //
 -- 'COUNT(*) AS total' their number.
 CREATE OR REPLACE PROCEDURE standin_devices_where(IN selectsql VARCHAR(100), IN whereText LONGTEXT)
 BEGIN
-	SET @standin_sql = CONCAT('SELECT ', selectsql, ' FROM gpsuser', IF(COALESCE(whereText, '') = '', '', CONCAT(' WHERE ', whereText)),
-		IF(selectsql = 'id', ' ORDER BY id', ''));
-	PREPARE standin_devices FROM @standin_sql;
-	EXECUTE standin_devices;
-	DEALLOCATE PREPARE standin_devices;
+	CALL standin_select(selectsql, 'gpsuser', whereText, IF(selectsql = 'id', 'ORDER BY id', NULL));
 END //
 
 -- Sets the expiry of the listed devices (macids) to newTime: userType 1 sets the user expiry

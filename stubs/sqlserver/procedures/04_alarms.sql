@@ -64,22 +64,14 @@ END //
 -- The alarms that the where text keeps, with the caller's select list.
 CREATE OR REPLACE PROCEDURE sp_alarm(IN [Where] VARCHAR(4000), IN selectsql VARCHAR(4000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT ', COALESCE(NULLIF(selectsql, ''), '*'), ' FROM gpswarning',
-		IF(COALESCE([Where], '') = '', '', CONCAT(' WHERE ', [Where])), ' ORDER BY id');
-	PREPARE standin_alarm FROM @standin_sql;
-	EXECUTE standin_alarm;
-	DEALLOCATE PREPARE standin_alarm;
+	CALL standin_select(COALESCE(NULLIF(selectsql, ''), '*'), 'gpswarning', [Where], 'ORDER BY id');
 END //
 
 -- The alarm report: one row per device (macid) of the alarms the where text keeps, with the
 -- caller's select list (aggregates such as COUNT(*) count each device's alarms).
 CREATE OR REPLACE PROCEDURE sp_statements(IN [where] VARCHAR(4000), IN selectsql VARCHAR(4000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT ', COALESCE(NULLIF(selectsql, ''), 'macid, COUNT(*) AS total'), ' FROM gpswarning',
-		IF(COALESCE([where], '') = '', '', CONCAT(' WHERE ', [where])), ' GROUP BY macid ORDER BY macid');
-	PREPARE standin_statements FROM @standin_sql;
-	EXECUTE standin_statements;
-	DEALLOCATE PREPARE standin_statements;
+	CALL standin_select(COALESCE(NULLIF(selectsql, ''), 'macid, COUNT(*) AS total'), 'gpswarning', [where], 'GROUP BY macid ORDER BY macid');
 END //
 
 -- Deletes the alarms whose ids are in the comma-separated list id and, when alarmType is given,
@@ -114,11 +106,8 @@ END //
 -- The alarms to remind of on the desktop: those not yet seen (visited 0) that whereStr keeps.
 CREATE OR REPLACE PROCEDURE getDesktopRemind(IN whereStr VARCHAR(1000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT id, macid, classify, addtime FROM gpswarning WHERE visited = 0',
-		IF(COALESCE(whereStr, '') = '', '', CONCAT(' AND (', whereStr, ')')), ' ORDER BY id DESC');
-	PREPARE standin_remind FROM @standin_sql;
-	EXECUTE standin_remind;
-	DEALLOCATE PREPARE standin_remind;
+	CALL standin_select('id, macid, classify, addtime', 'gpswarning',
+		CONCAT('visited = 0', IF(COALESCE(whereStr, '') = '', '', CONCAT(' AND (', whereStr, ')'))), 'ORDER BY id DESC');
 END //
 
 DELIMITER ;

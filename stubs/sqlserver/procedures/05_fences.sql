@@ -99,11 +99,7 @@ END //
 -- The fence records (gpsEnclosureRecord) that the caller's where text keeps, the most mileage first.
 CREATE OR REPLACE PROCEDURE sp_FenceTopMil(IN [Where] VARCHAR(1000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT * FROM gpsEnclosureRecord',
-		IF(COALESCE([Where], '') = '', '', CONCAT(' WHERE ', [Where])), ' ORDER BY mil DESC, id');
-	PREPARE standin_fence FROM @standin_sql;
-	EXECUTE standin_fence;
-	DEALLOCATE PREPARE standin_fence;
+	CALL standin_select('*', 'gpsEnclosureRecord', [Where], 'ORDER BY mil DESC, id');
 END //
 
 -- The round fences of the customers in the comma list custid.
@@ -124,13 +120,9 @@ END //
 -- (it names the report's columns), oldest first.
 CREATE OR REPLACE PROCEDURE sp_PolygonFenceReport(IN [where] VARCHAR(4000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT * FROM (SELECT r.id, r.macid, r.lat, r.lon, COALESCE(r.speed, 0) AS speed, r.dir,',
-		' r.addtime, r.state, r.enclosureId, d.fenceName AS enclosureName',
-		' FROM gpsEnclosureRecord r LEFT JOIN gpsDefence d ON d.id = r.enclosureId) report',
-		IF(COALESCE([where], '') = '', '', CONCAT(' WHERE ', [where])), ' ORDER BY addtime, id');
-	PREPARE standin_fence FROM @standin_sql;
-	EXECUTE standin_fence;
-	DEALLOCATE PREPARE standin_fence;
+	CALL standin_select('*', '(SELECT r.id, r.macid, r.lat, r.lon, COALESCE(r.speed, 0) AS speed, r.dir, r.addtime, r.state,
+		r.enclosureId, d.fenceName AS enclosureName FROM gpsEnclosureRecord r LEFT JOIN gpsDefence d ON d.id = r.enclosureId) report',
+		[where], 'ORDER BY addtime, id');
 END //
 
 DELIMITER ;

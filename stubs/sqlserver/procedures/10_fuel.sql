@@ -38,21 +38,13 @@ END //
 -- The number of trips that the caller's where text keeps.
 CREATE OR REPLACE PROCEDURE sp_strokeStatisCount(IN wherestr VARCHAR(500))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT COUNT(*) AS [count] FROM gpsSectionLog',
-		IF(COALESCE(wherestr, '') = '', '', CONCAT(' WHERE ', wherestr)));
-	PREPARE standin_count FROM @standin_sql;
-	EXECUTE standin_count;
-	DEALLOCATE PREPARE standin_count;
+	CALL standin_select('COUNT(*) AS [count]', 'gpsSectionLog', wherestr, NULL);
 END //
 
 -- The driving log rows that the caller's where text keeps, grouped by device, oldest first in each.
 CREATE OR REPLACE PROCEDURE sp_groupDrivering(IN [Where] VARCHAR(4000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT d.id, d.macid, d.addtime FROM DriveringLog_his d',
-		IF(COALESCE([Where], '') = '', '', CONCAT(' WHERE ', [Where])), ' ORDER BY d.macid, d.addtime, d.id');
-	PREPARE standin_drivering FROM @standin_sql;
-	EXECUTE standin_drivering;
-	DEALLOCATE PREPARE standin_drivering;
+	CALL standin_select('d.id, d.macid, d.addtime', 'DriveringLog_his d', [Where], 'ORDER BY d.macid, d.addtime, d.id');
 END //
 
 -- One page of any table (tableName) that the caller's where text keeps, with its select list, sorted by Sort

@@ -24,20 +24,12 @@ END //
 -- The number of orders the caller's where text keeps.
 CREATE OR REPLACE PROCEDURE sp_getOrderCount(IN [where] VARCHAR(100))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT COUNT(*) AS [count] FROM consumerRecords',
-		IF(COALESCE([where], '') = '', '', CONCAT(' WHERE ', [where])));
-	PREPARE standin_order_count FROM @standin_sql;
-	EXECUTE standin_order_count;
-	DEALLOCATE PREPARE standin_order_count;
+	CALL standin_select('COUNT(*) AS [count]', 'consumerRecords', [where], NULL);
 END //
 
 -- The orders the caller's where text keeps, by id.
 CREATE OR REPLACE PROCEDURE sp_getOrderManagement(IN [where] VARCHAR(1000))
 BEGIN
-	SET @standin_sql = CONCAT('SELECT id FROM consumerRecords',
-		IF(COALESCE([where], '') = '', '', CONCAT(' WHERE ', [where])), ' ORDER BY id');
-	PREPARE standin_order_list FROM @standin_sql;
-	EXECUTE standin_order_list;
-	DEALLOCATE PREPARE standin_order_list;
+	CALL standin_select('id', 'consumerRecords', [where], 'ORDER BY id');
 END //
 DELIMITER ;
