@@ -15,7 +15,7 @@ namespace DBAccess.Tests
 		// A device (gpsuser) with the columns the procedures read; returns its id.
 		static int Device(DataRaldatroVMSDataContext db, string macid, int sortid)
 		{
-			db.ExecuteCommand("INSERT INTO gpsuser (macid, sortid, fullName, platenumber, objico, mactype) VALUES ({0}, {1}, {2}, {3}, 'car', 2)",
+			db.ExecuteCommand("INSERT INTO gpsuser (macid, sortid, username, platenumber, objico, mactype) VALUES ({0}, {1}, {2}, {3}, 'car', 2)",
 				macid, sortid, "Car " + macid, "P-" + macid);
 			return db.ExecuteQuery<int>("SELECT id FROM gpsuser WHERE macid = {0}", macid).Single();
 		}

@@ -8,7 +8,6 @@
 -- Columns the procedures need that the classes do not map.
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50);
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [sortid] INT;
-ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [fullName] VARCHAR(100);
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [platenumber] VARCHAR(50);
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [objico] VARCHAR(10);
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [mactype] TINYINT UNSIGNED;
@@ -98,7 +97,7 @@ END //
 -- on the day of date, oldest first; fullName gets the device's name.
 CREATE OR REPLACE PROCEDURE sp_DownLoadKml(IN objectID INT, IN [date] DATETIME(3), INOUT fullName VARCHAR(50))
 BEGIN
-	SET fullName = (SELECT u.fullName FROM [gpsuser] u WHERE u.id = objectID);
+	SET fullName = (SELECT u.username FROM [gpsuser] u WHERE u.id = objectID);
 	SELECT h.id
 	FROM [gpsuser] u
 	JOIN [gpsinfo_his] h ON h.macid = u.macid

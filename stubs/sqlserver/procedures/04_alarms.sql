@@ -68,10 +68,11 @@ BEGIN
 END //
 
 -- The alarm report: one row per device (macid) of the alarms the where text keeps, with the
--- caller's select list (aggregates such as COUNT(*) count each device's alarms).
+-- caller's select list (aggregates such as COUNT(*) count each device's alarms); by default
+-- id is each device's alarm count.
 CREATE OR REPLACE PROCEDURE sp_statements(IN [where] VARCHAR(4000), IN selectsql VARCHAR(4000))
 BEGIN
-	CALL standin_select(COALESCE(NULLIF(selectsql, ''), 'macid, COUNT(*) AS total'), 'gpswarning', [where], 'GROUP BY macid ORDER BY macid');
+	CALL standin_select(COALESCE(NULLIF(selectsql, ''), 'macid, COUNT(*) AS id'), 'gpswarning', [where], 'GROUP BY macid ORDER BY macid');
 END //
 
 -- Deletes the alarms whose ids are in the comma-separated list id and, when alarmType is given,
