@@ -39,7 +39,9 @@ namespace DBAccess.Tests
 				Assert.Equal(key, db.infouser.Single(u => u.xyid == xyid).xyname);
 				var link = db.infofriends.Single(f => f.attrxyid == xyid);
 				Assert.Equal(friend, link.xyid);
-				Assert.Equal(key, db.infogroup.Single(g => g.id == link.groupid).groupname);
+				var circle = db.infogroup.Single(g => g.id == link.groupid);
+				Assert.Equal(key, circle.groupname);
+				Assert.Equal(xyid, circle.attrxyid);
 				Assert.Equal(friend, db.infocheck.Single(c => c.fxyid == xyid).txyid);
 				Assert.Equal(groupId, db.gpsFriendDetail.Single(d => d.GroupNumber == groupId).GroupNumber);
 				Assert.Equal(key, db.gpsCircleRequestInfo.Single(r => r.RequestID == groupId).GroupName);
