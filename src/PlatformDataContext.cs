@@ -169,8 +169,8 @@ namespace DBAccess.Entity
     partial void OncmdChanged();
     partial void OnmoneyChanging(System.Nullable<double> value);
     partial void OnmoneyChanged();
-    partial void OnhuahanServerChanging(System.Nullable<int> value);
-    partial void OnhuahanServerChanged();
+    partial void OnbralanoServerChanging(System.Nullable<int> value);
+    partial void OnbralanoServerChanged();
     partial void OntampChanging(System.Data.Linq.Binary value);
     partial void OntampChanged();
     partial void OnSignalTypeChanging(System.Nullable<int> value);
@@ -834,11 +834,6 @@ namespace DBAccess.Entity
 			}
 		}
 		
-		/// <summary>
-		/// The property is bralanoServer, but the hooks it calls are OnhuahanServerChanging and
-		/// OnhuahanServerChanged. A partial class must implement those names to observe this
-		/// column.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_bralanoServer", DbType="Int", UpdateCheck=UpdateCheck.Never)]
 		public System.Nullable<int> bralanoServer
 		{
@@ -850,11 +845,11 @@ namespace DBAccess.Entity
 			{
 				if ((this._bralanoServer != value))
 				{
-					this.OnhuahanServerChanging(value);
+					this.OnbralanoServerChanging(value);
 					this.SendPropertyChanging();
 					this._bralanoServer = value;
 					this.SendPropertyChanged("bralanoServer");
-					this.OnhuahanServerChanged();
+					this.OnbralanoServerChanged();
 				}
 			}
 		}

@@ -239,8 +239,8 @@ namespace DBAccess.Entity
 		partial void OnnoticeDate2Changed();
 		partial void OnnoticeDate3Changing(System.Nullable<System.DateTime> value);
 		partial void OnnoticeDate3Changed();
-		partial void ontampChanging(System.Data.Linq.Binary value);
-		partial void ontampChanged();
+		partial void OntampChanging(System.Data.Linq.Binary value);
+		partial void OntampChanged();
 		partial void OnoilPriceChanging(System.Nullable<double> value);
 		partial void OnoilPriceChanged();
 		partial void OnmantanceMilChanging(System.Nullable<double> value);
@@ -249,8 +249,8 @@ namespace DBAccess.Entity
 		partial void OncarWashNumberChanged();
 		partial void OnWaxingNumberChanging(System.Nullable<int> value);
 		partial void OnWaxingNumberChanged();
-		partial void OnszccbInitChanging(System.Nullable<int> value);
-		partial void OnszccbInitChanged();
+		partial void OnzennevikInitChanging(System.Nullable<int> value);
+		partial void OnzennevikInitChanged();
 		partial void OnisDeleteChanging(System.Nullable<int> value);
 		partial void OnisDeleteChanged();
 		partial void OnSendAnnualAuditStatChanging(System.Nullable<int> value);
@@ -1187,13 +1187,11 @@ namespace DBAccess.Entity
 				// rather than the references. An equal copy assigned here raises no events.
 				if ((this._tamp != value))
 				{
-					// The hook names for this property start with a lowercase "on". A partial
-					// implementation must match that casing exactly to be bound.
-					this.ontampChanging(value);
+					this.OntampChanging(value);
 					this.SendPropertyChanging();
 					this._tamp = value;
 					this.SendPropertyChanged("tamp");
-					this.ontampChanged();
+					this.OntampChanged();
 				}
 			}
 		}
@@ -1296,14 +1294,11 @@ namespace DBAccess.Entity
 			{
 				if ((this._zennevikInit != value))
 				{
-					// The hooks for this property are named OnszccbInitChanging and
-					// OnszccbInitChanged, not after zennevikInit. A partial implementation has to
-					// use these names, or it will not be called from this setter.
-					this.OnszccbInitChanging(value);
+					this.OnzennevikInitChanging(value);
 					this.SendPropertyChanging();
 					this._zennevikInit = value;
 					this.SendPropertyChanged("zennevikInit");
-					this.OnszccbInitChanged();
+					this.OnzennevikInitChanged();
 				}
 			}
 		}
