@@ -105,10 +105,8 @@ namespace DBAccess.Entity
             }
             set
             {
-                int? nullable = this._ntype;
-                int? nullable2 = value;
                 // Null and 0 count as different here, so setting 0 over null still assigns.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._ntype != value)
                 {
                     this._ntype = value;
                 }
@@ -156,12 +154,8 @@ namespace DBAccess.Entity
             }
             set
             {
-                DateTime? nullable = this._updatetime;
-                DateTime? nullable2 = value;
-                // Unlike the other nullable setters, this one checks HasValue first and compares
-                // the dates only when both hold one. Null over a date, or a date over null, always
-                // assigns.
-                if (!((nullable.HasValue == nullable2.HasValue) && (!nullable.HasValue || (nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()))))
+                // Null over a date, or a date over null, always assigns.
+                if (this._updatetime != value)
                 {
                     this._updatetime = value;
                 }

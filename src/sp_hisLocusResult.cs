@@ -31,11 +31,9 @@ namespace DBAccess.Entity
             }
             set
             {
-                bool? nullable = this._AccState;
-                bool? nullable2 = value;
-                // Null and a value count as different even when GetValueOrDefault matches, so
-                // setting false over null, or null over false, still assigns.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                // Null and a value count as different, so setting false over null, or null over
+                // false, still assigns.
+                if (this._AccState != value)
                 {
                     this._AccState = value;
                 }
@@ -51,9 +49,7 @@ namespace DBAccess.Entity
             }
             set
             {
-                bool? nullable = this._DoorState;
-                bool? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._DoorState != value)
                 {
                     this._DoorState = value;
                 }
@@ -73,11 +69,9 @@ namespace DBAccess.Entity
             }
             set
             {
-                double? nullable = this._dir;
-                double? nullable2 = value;
                 // NaN never equals itself, so assigning NaN always writes, even when the field
                 // already holds NaN.
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._dir != value)
                 {
                     this._dir = value;
                 }
@@ -113,9 +107,7 @@ namespace DBAccess.Entity
             }
             set
             {
-                double? nullable = this._lat;
-                double? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._lat != value)
                 {
                     this._lat = value;
                 }
@@ -131,9 +123,7 @@ namespace DBAccess.Entity
             }
             set
             {
-                double? nullable = this._lon;
-                double? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._lon != value)
                 {
                     this._lon = value;
                 }
@@ -202,9 +192,7 @@ namespace DBAccess.Entity
             }
             set
             {
-                double? nullable = this._speed;
-                double? nullable2 = value;
-                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                if (this._speed != value)
                 {
                     this._speed = value;
                 }
