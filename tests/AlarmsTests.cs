@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 4: alarms (gpswarning, gpswarningPush) and their procedures.
+	// Alarms (gpswarning, gpswarningPush) and their procedures.
 	public class AlarmsTests
 	{
 		private static readonly Random Groups = new Random();

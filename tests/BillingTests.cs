@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 12: billing (recharge cards and their log, the system consume log, orders).
+	// Billing (recharge cards and their log, the system consume log, orders).
 	public class BillingTests
 	{
 		static readonly DateTime At = new DateTime(2026, 3, 4, 5, 6, 7);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 6: commands to devices (gpscmdlist, GpsCmdList_His, gpsSendInfo) and their procedures.
+	// Commands to devices (gpscmdlist, GpsCmdList_His, gpsSendInfo) and their procedures.
 	public class CommandsTests
 	{
 		// The three classes map only their key: rows are written, found by key and deleted.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 7: customers (gpsusersort), their tree (GpsUserSortTree), monitor groups and devices' owners.
+	// Customers (gpsusersort), their tree (GpsUserSortTree), monitor groups and devices' owners.
 	public class CustomersTests
 	{
 		static int Register(DataRaldatroVMSDataContext db, string name, int parent)

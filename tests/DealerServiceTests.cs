@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 11: the 4S dealer service, its tables and procedures.
+	// The 4S dealer service, its tables and procedures.
 	public class DealerServiceTests
 	{
 		delegate ISingleResult<T> Pager<T>(string where, ref int? total, ref int? pages);

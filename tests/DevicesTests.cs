@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 2: devices and vehicles. A device is a gpsuser row of a customer (sortid); each test
+	// Devices and vehicles. A device is a gpsuser row of a customer (sortid); each test
 	// makes its own customer numbers and macids.
 	public class DevicesTests
 	{

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 5: fences. Polygon fences (gpsDefence) bound to devices (gpsBindingFence) with their
+	// Fences. Polygon fences (gpsDefence) bound to devices (gpsBindingFence) with their
 	// records (gpsEnclosureRecord) and alarms (DefenceLog), rectangle fences (gpsence) and round
 	// fences (electronicFenceList).
 	public class FencesTests

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 13: friends and circles.
+	// Friends and circles.
 	public class FriendsTests
 	{
 		[Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 10: fuel readings (GpsFuelInfo_his), the driving log (DriveringLog_his) and trips
+	// Fuel readings (GpsFuelInfo_his), the driving log (DriveringLog_his) and trips
 	// (gpsSectionLog, whose class maps no key: its rows are written with commands).
 	public class FuelTests
 	{

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 1: open the database, from the configured settings or from a given connection.
+	// Open the database, from the configured settings or from a given connection.
 	public class OpenDatabaseTests
 	{
 		[Fact]

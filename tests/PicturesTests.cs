@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 9: pictures that devices send (gpspiclist) and uploaded files (gpsFile_Management, whose
+	// Pictures that devices send (gpspiclist) and uploaded files (gpsFile_Management, whose
 	// class maps no key: its rows are written with commands).
 	public class PicturesTests
 	{

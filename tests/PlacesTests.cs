@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 8: places, the points of interest (gpsPoiList) and cell tower positions (gpsCellLatLng).
+	// Places, the points of interest (gpsPoiList) and cell tower positions (gpsCellLatLng).
 	public class PlacesTests
 	{
 		[Fact]

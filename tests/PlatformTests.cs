@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 15: platform settings and logs.
+	// Platform settings and logs.
 	public class PlatformTests
 	{
 		static readonly DateTime At = new DateTime(2026, 5, 6, 7, 8, 9);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 3: positions and history (gpsinfo, gpsinfo_his, gpsdata, gpsdatabck, invalidgpsdata,
+	// Positions and history (gpsinfo, gpsinfo_his, gpsdata, gpsdatabck, invalidgpsdata,
 	// gpsMacLatLng) and the procedures that read and correct them.
 	public class PositionsTests
 	{

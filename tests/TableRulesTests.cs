@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// The rules that every table job rests on, on the stand-in.
+	// The rules that reading and writing every table rest on, on the stand-in.
 	public class TableRulesTests
 	{
 		[Fact]

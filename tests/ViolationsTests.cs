@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DBAccess.Tests
 {
-	// Job 14: traffic violations.
+	// Traffic violations.
 	public class ViolationsTests
 	{
 		[Fact]

@@ -1,4 +1,4 @@
--- SQL Server stand-in: procedures of job 7, customers, groups and the user tree.
+-- SQL Server stand-in: procedures for customers, groups and the user tree.
 -- gpsusersort is the customer tree (parentid points to the parent customer, 0 for a root) and
 -- GpsUserSortTree keeps one edge (UserId, ParentId) for each registered customer; gpsuser rows are
 -- devices owned by a customer (sortid) and put in a monitor group (groupid, gpsMonitorGoup).
@@ -160,14 +160,14 @@ END //
 -- addgpsstatus 1 joins each device's status (alias s) so the text can test it too.
 CREATE OR REPLACE PROCEDURE spGetSortsByPlatenumberadvanced(IN topid INT, IN addgpsstatus INT, IN searchWhere VARCHAR(400))
 BEGIN
-	SET @job7_sql = CONCAT('WITH RECURSIVE tree AS (SELECT CAST(? AS INT) AS id UNION SELECT c.id FROM gpsusersort c JOIN tree t ON c.parentid = t.id)',
+	SET @standin_sql = CONCAT('WITH RECURSIVE tree AS (SELECT CAST(? AS INT) AS id UNION SELECT c.id FROM gpsusersort c JOIN tree t ON c.parentid = t.id)',
 		' SELECT DISTINCT g.sortid AS id FROM gpsuser g JOIN tree t ON t.id = g.sortid',
 		IF(addgpsstatus = 1, ' JOIN gpsstatus s ON s.macid = g.macid', ''),
 		IF(COALESCE(searchWhere, '') = '', '', CONCAT(' WHERE ', searchWhere)), ' ORDER BY 1');
-	SET @job7_topid = topid;
-	PREPARE job7_stmt FROM @job7_sql;
-	EXECUTE job7_stmt USING @job7_topid;
-	DEALLOCATE PREPARE job7_stmt;
+	SET @standin_topid = topid;
+	PREPARE standin_tree FROM @standin_sql;
+	EXECUTE standin_tree USING @standin_topid;
+	DEALLOCATE PREPARE standin_tree;
 END //
 
 -- One page of the customers (gpsusersort) that the caller's condition keeps, sorted by fldSort.
@@ -182,15 +182,15 @@ END //
 -- device (alias g) that it holds for. An empty text keeps all.
 CREATE OR REPLACE PROCEDURE sp_getSubUserStatusInfo(IN sortid INT, IN leafWhwer VARCHAR(400), IN totalMacCount VARCHAR(400), IN [where] VARCHAR(400))
 BEGIN
-	SET @job7_sql = CONCAT('SELECT u.id FROM gpsusersort u WHERE u.parentid = ? AND CASE WHEN EXISTS',
+	SET @standin_sql = CONCAT('SELECT u.id FROM gpsusersort u WHERE u.parentid = ? AND CASE WHEN EXISTS',
 		' (SELECT 1 FROM gpsusersort c WHERE c.parentid = u.id) THEN (', COALESCE(NULLIF([where], ''), '1 = 1'),
 		') ELSE (', COALESCE(NULLIF(leafWhwer, ''), '1 = 1'), ') END',
 		IF(COALESCE(totalMacCount, '') = '', '', CONCAT(' AND EXISTS (SELECT 1 FROM gpsuser g WHERE g.sortid = u.id AND (', totalMacCount, '))')),
 		' ORDER BY u.id');
-	SET @job7_sortid = sortid;
-	PREPARE job7_stmt FROM @job7_sql;
-	EXECUTE job7_stmt USING @job7_sortid;
-	DEALLOCATE PREPARE job7_stmt;
+	SET @standin_sortid = sortid;
+	PREPARE standin_tree FROM @standin_sql;
+	EXECUTE standin_tree USING @standin_sortid;
+	DEALLOCATE PREPARE standin_tree;
 END //
 
 -- One page of the customers that the caller's where text keeps, by id.

@@ -1,4 +1,4 @@
--- SQL Server stand-in: the procedures of job 15, platform settings and logs (network list,
+-- SQL Server stand-in: the procedures for platform settings and logs (network list,
 -- settings pager, online validations, messages). Each lists one page of its table through
 -- standin_page; RecorderCount (a known total that spares the count) is not needed: the pager
 -- counts. The messages are the users' messages of gpsProblem (key column ID).

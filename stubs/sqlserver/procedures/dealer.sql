@@ -1,4 +1,4 @@
--- SQL Server stand-in: the procedures of job 11, the 4S dealer service (brands, maintenance, notices,
+-- SQL Server stand-in: the procedures of the 4S dealer service (brands, maintenance, notices,
 -- contacts, reservations, OBD codes, guides). The pagers list one page of their table through
 -- standin_page; RecorderCount is not used: the total is always counted from the rows.
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50);

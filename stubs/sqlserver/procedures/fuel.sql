@@ -1,4 +1,4 @@
--- Part of the SQL Server stand-in (stubs/sqlserver): job 10, fuel and driving. Fuel readings
+-- Part of the SQL Server stand-in (stubs/sqlserver): fuel and driving. Fuel readings
 -- (GpsFuelInfo_his), driving log (DriveringLog_his), with the columns their procedures need, and
 -- trips (gpsSectionLog). Times are stored in UTC.
 ALTER TABLE [GpsFuelInfo_his] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50), ADD COLUMN IF NOT EXISTS [addtime] DATETIME(3),

@@ -1,4 +1,4 @@
--- Part of the SQL Server stand-in (stubs/sqlserver): job 8, places. Points of interest (gpsPoiList)
+-- Part of the SQL Server stand-in (stubs/sqlserver): places. Points of interest (gpsPoiList)
 -- and cell tower positions (gpsCellLatLng), with the columns their procedures need.
 ALTER TABLE [gpsPoiList] ADD COLUMN IF NOT EXISTS [userid] INT, ADD COLUMN IF NOT EXISTS [poiname] VARCHAR(50),
 	ADD COLUMN IF NOT EXISTS [PoiType] INT, ADD COLUMN IF NOT EXISTS [lat] DOUBLE, ADD COLUMN IF NOT EXISTS [lng] DOUBLE,

@@ -1,4 +1,4 @@
--- SQL Server stand-in, job 4 (alarms): the alarm procedures on gpswarning, with the device
+-- SQL Server stand-in: the alarm procedures on gpswarning, with the device
 -- columns of gpsuser (macid, group sortid, plate and contact) that the alarm lists show.
 -- An alarm's state 0 is unhandled, visited 0 not yet seen; its classify is its alarm type.
 ALTER TABLE [gpsuser] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50);

@@ -1,4 +1,4 @@
--- SQL Server stand-in: the fence procedures (job 5, fences).
+-- SQL Server stand-in: the fence procedures.
 -- Fences: gpsDefence holds a customer's polygon/area fences (userid = the customer's sortid),
 -- gpsBindingFence binds a device (macid) to one of them (FenceID), gpsEnclosureRecord records a
 -- device's positions in a fence (enclosureId), DefenceLog its arriving/leaving (the fence alarms),

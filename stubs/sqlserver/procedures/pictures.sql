@@ -1,4 +1,4 @@
--- Part of the SQL Server stand-in (stubs/sqlserver): job 9, pictures and files. Pictures that
+-- Part of the SQL Server stand-in (stubs/sqlserver): pictures and files. Pictures that
 -- devices send (gpspiclist, with the columns its procedures need) and uploaded files (gpsFile_Management).
 ALTER TABLE [gpspiclist] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50), ADD COLUMN IF NOT EXISTS [pic] VARCHAR(50),
 	ADD COLUMN IF NOT EXISTS [lat] DOUBLE, ADD COLUMN IF NOT EXISTS [lon] DOUBLE, ADD COLUMN IF NOT EXISTS [addtime] DATETIME(3);

@@ -1,4 +1,4 @@
--- SQL Server stand-in, job 2 (devices and vehicles): the procedures that list, sell, change and count
+-- SQL Server stand-in, devices and vehicles: the procedures that list, sell, change and count
 -- devices. A device is a gpsuser row; its customer is sortid, its SIM card number sim, its
 -- platform expiry outtime and its user expiry use_time. A device is offline when its gpsstatus
 -- row has no update in the last 10 minutes.

@@ -1,4 +1,4 @@
--- SQL Server stand-in, job 6 (commands to devices): gpscmdlist is the queue of commands (ml)
+-- SQL Server stand-in, commands to devices: gpscmdlist is the queue of commands (ml)
 -- waiting for a device (macid), GpsCmdList_His the record of commands users gave, gpsSendInfo
 -- the log of commands sent (and whether the device received them).
 ALTER TABLE [gpscmdlist] ADD COLUMN IF NOT EXISTS [macid] VARCHAR(50);

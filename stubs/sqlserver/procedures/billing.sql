@@ -1,4 +1,4 @@
--- SQL Server stand-in: the procedures of job 12, billing (recharge cards, recharge log, system
+-- SQL Server stand-in: the billing procedures (recharge cards, recharge log, system
 -- consume log, orders). The pagers list one page of their table through standin_page, sorted by
 -- the key; RecorderCount (a known total that spares the count) is not needed: the pager counts.
 -- Orders are the rows of consumerRecords; the where texts are SQL that callers hand in.

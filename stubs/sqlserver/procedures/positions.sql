@@ -1,4 +1,4 @@
--- SQL Server stand-in: the procedures of job 3, positions and history (gpsinfo, gpsinfo_his,
+-- SQL Server stand-in: the procedures for positions and history (gpsinfo, gpsinfo_his,
 -- gpsMacLatLng; the devices in gpsuser). Times are UTC as stored; mapType/maptype only names the
 -- map's coordinate system and passes coordinates through; the string option of the ...Utc calls
 -- is the caller's language and picks nothing. LINQ to SQL leaves a member whose column a result
